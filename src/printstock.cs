@@ -63,7 +63,7 @@ public class printstock : ReportClass
 		{
 			// This is positional access into the layout's sections and assumes at least five
 			// exist. Otherwise the later properties throw on the index.
-			return ( ReportDefinition.Sections[0] as Section) ;
+			return ReportDefinition.Sections[0];
 		}
 	}
 
@@ -73,7 +73,7 @@ public class printstock : ReportClass
 	{
 		get
 		{
-			return ( ReportDefinition.Sections[1] as Section) ;
+			return ReportDefinition.Sections[1];
 		}
 	}
 
@@ -83,7 +83,7 @@ public class printstock : ReportClass
 	{
 		get
 		{
-			return ( ReportDefinition.Sections[2] as Section) ;
+			return ReportDefinition.Sections[2];
 		}
 	}
 
@@ -93,7 +93,7 @@ public class printstock : ReportClass
 	{
 		get
 		{
-			return ( ReportDefinition.Sections[3] as Section) ;
+			return ReportDefinition.Sections[3];
 		}
 	}
 
@@ -103,7 +103,7 @@ public class printstock : ReportClass
 	{
 		get
 		{
-			return ( ReportDefinition.Sections[4] as Section) ;
+			return ReportDefinition.Sections[4];
 		}
 	}
 
@@ -167,7 +167,7 @@ public class Cachedprintstock : Component, ICachedReport
 		printstock rpt = new printstock();
 		// Each call builds a fresh report and gives it this component's site.
 		rpt.Site = this.Site;
-		return (ReportDocument) rpt;
+		return rpt;
 	}
 
 	public virtual String GetCustomizedCacheKey(RequestContext request)

@@ -60,9 +60,8 @@ public class retailinvoice2 : ReportClass
 	{
 		get
 		{
-			// This is an index-based lookup, with Section1 to Section5 mapping to positions 0 to
-			// 4. The cast yields null rather than throwing if an entry is not a Section.
-			return ( ReportDefinition.Sections[0] as Section) ;
+			// This is an index-based lookup, with Section1 to Section5 mapping to positions 0 to 4.
+			return ReportDefinition.Sections[0];
 		}
 	}
 
@@ -72,7 +71,7 @@ public class retailinvoice2 : ReportClass
 	{
 		get
 		{
-			return ( ReportDefinition.Sections[1] as Section) ;
+			return ReportDefinition.Sections[1];
 		}
 	}
 
@@ -82,7 +81,7 @@ public class retailinvoice2 : ReportClass
 	{
 		get
 		{
-			return ( ReportDefinition.Sections[2] as Section) ;
+			return ReportDefinition.Sections[2];
 		}
 	}
 
@@ -92,7 +91,7 @@ public class retailinvoice2 : ReportClass
 	{
 		get
 		{
-			return ( ReportDefinition.Sections[3] as Section) ;
+			return ReportDefinition.Sections[3];
 		}
 	}
 
@@ -102,7 +101,7 @@ public class retailinvoice2 : ReportClass
 	{
 		get
 		{
-			return ( ReportDefinition.Sections[4] as Section) ;
+			return ReportDefinition.Sections[4];
 		}
 	}
 
@@ -166,7 +165,7 @@ public class Cachedretailinvoice2 : Component, ICachedReport
 		retailinvoice2 rpt = new retailinvoice2();
 		// The report inherits this component's site before it is handed out.
 		rpt.Site = this.Site;
-		return (ReportDocument) rpt;
+		return rpt;
 	}
 
 	/// <summary>

@@ -66,7 +66,7 @@ public class wintrastateserialnoduplicate : ReportClass
 			// Sections are fetched by position, so reordering the sections in the layout changes
 			// what each property returns. A layout with fewer than five sections makes the
 			// higher-numbered properties throw.
-			return ( ReportDefinition.Sections[0] as Section) ;
+			return ReportDefinition.Sections[0];
 		}
 	}
 
@@ -76,7 +76,7 @@ public class wintrastateserialnoduplicate : ReportClass
 	{
 		get
 		{
-			return ( ReportDefinition.Sections[1] as Section) ;
+			return ReportDefinition.Sections[1];
 		}
 	}
 
@@ -86,7 +86,7 @@ public class wintrastateserialnoduplicate : ReportClass
 	{
 		get
 		{
-			return ( ReportDefinition.Sections[2] as Section) ;
+			return ReportDefinition.Sections[2];
 		}
 	}
 
@@ -96,7 +96,7 @@ public class wintrastateserialnoduplicate : ReportClass
 	{
 		get
 		{
-			return ( ReportDefinition.Sections[3] as Section) ;
+			return ReportDefinition.Sections[3];
 		}
 	}
 
@@ -106,7 +106,7 @@ public class wintrastateserialnoduplicate : ReportClass
 	{
 		get
 		{
-			return ( ReportDefinition.Sections[4] as Section) ;
+			return ReportDefinition.Sections[4];
 		}
 	}
 
@@ -168,7 +168,7 @@ public class Cachedwintrastateserialnoduplicate : Component, ICachedReport
 		wintrastateserialnoduplicate rpt = new wintrastateserialnoduplicate();
 		// The new report takes this component's site, so both sit in the same container.
 		rpt.Site = this.Site;
-		return (ReportDocument) rpt;
+		return rpt;
 	}
 
 	public virtual String GetCustomizedCacheKey(RequestContext request)
