@@ -147,8 +147,7 @@ namespace CALRARIX {
         /// The request is not used, and null is returned, so no custom cache key is given.
         /// </summary>
         public virtual string GetCustomizedCacheKey(CrystalDecisions.Shared.RequestContext request) {
-            string key = null;
-            return key;
+            return null;
         }
     }
 }

@@ -149,8 +149,7 @@ namespace CALRARIX {
         /// No custom key is produced, since null is returned and the request is not inspected.
         /// </summary>
         public virtual string GetCustomizedCacheKey(CrystalDecisions.Shared.RequestContext request) {
-            string key = null;
-            return key;
+            return null;
         }
     }
 }

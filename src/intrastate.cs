@@ -144,8 +144,7 @@ namespace CALRARIX {
         /// Null means no custom cache key; the request argument goes unused.
         /// </summary>
         public virtual string GetCustomizedCacheKey(CrystalDecisions.Shared.RequestContext request) {
-            string key = null;
-            return key;
+            return null;
         }
     }
 }

@@ -150,8 +150,7 @@ namespace CALRARIX {
         /// Returns null, so no custom cache key is supplied and the request is never read.
         /// </summary>
         public virtual string GetCustomizedCacheKey(CrystalDecisions.Shared.RequestContext request) {
-            string key = null;
-            return key;
+            return null;
         }
     }
 }

@@ -173,8 +173,7 @@ public class Cachedprintstock : Component, ICachedReport
 	public virtual String GetCustomizedCacheKey(RequestContext request)
 	{
 		// No request-specific cache key is produced, and the result is null.
-		String key = null;
-		return key;
+		return null;
 	}
 }
 }

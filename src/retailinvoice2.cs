@@ -173,8 +173,7 @@ public class Cachedretailinvoice2 : Component, ICachedReport
 	/// </summary>
 	public virtual String GetCustomizedCacheKey(RequestContext request)
 	{
-		String key = null;
-		return key;
+		return null;
 	}
 }
 }

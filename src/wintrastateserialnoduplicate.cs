@@ -174,8 +174,7 @@ public class Cachedwintrastateserialnoduplicate : Component, ICachedReport
 	public virtual String GetCustomizedCacheKey(RequestContext request)
 	{
 		// Every request gets a null key, and no per-request key is built here.
-		String key = null;
-		return key;
+		return null;
 	}
 }
 }
